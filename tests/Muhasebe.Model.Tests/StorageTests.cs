@@ -11,25 +11,26 @@ namespace Muhasebe.Model.Tests
     {
         private readonly SqliteConnection connection = new SqliteConnection("DataSource=:memory:");
 
-        public void Dispose() => connection.Dispose();
-
-        private MuhasebeDbContext Open()
+        public StorageTests()
         {
             connection.Open();
-            var db = new MuhasebeDbContext(new DbContextOptionsBuilder<MuhasebeDbContext>().UseSqlite(connection).Options);
+            using var db = Context();
             db.Database.EnsureCreated();
-            return db;
         }
+
+        public void Dispose() => connection.Dispose();
+
+        private MuhasebeDbContext Context() => new MuhasebeDbContext(new DbContextOptionsBuilder<MuhasebeDbContext>().UseSqlite(connection).Options);
 
         [Fact]
         public void VoucherWithDebitAndCreditLineIsReadBackWithItsAmountsAndLinks()
         {
             long fisId, kasaId, bankaId;
-            using (var db = Open())
+            using (var db = Context())
             {
                 var kasa = new MuhHesapPlan { HesKodu = "100", HesAdi = "Kasa" };
                 var banka = new MuhHesapPlan { HesKodu = "102", HesAdi = "Bankalar" };
-                var fis = new MuhFis { FisNo = "7", MuhFisDetay = new List<MuhFisDetay>() };
+                var fis = new MuhFis { FisNo = "7" };
                 db.AddRange(kasa, banka, fis, new MuhAySabit { AyKodu = 12, AyIsmi = "Aralık" });
                 db.SaveChanges();
                 db.AddRange(
@@ -39,7 +40,7 @@ namespace Muhasebe.Model.Tests
                 (fisId, kasaId, bankaId) = (fis.Id, kasa.Id, banka.Id);
             }
 
-            using (var db = new MuhasebeDbContext(new DbContextOptionsBuilder<MuhasebeDbContext>().UseSqlite(connection).Options))
+            using (var db = Context())
             {
                 var satirlar = db.Set<MuhFisDetay>().Where(d => d.FisId == fisId).OrderBy(d => d.BorcAlacakId).ToList();
                 Assert.Equal(new long?[] { kasaId, bankaId }, satirlar.Select(d => d.HesapId));
@@ -53,7 +54,7 @@ namespace Muhasebe.Model.Tests
         [Fact]
         public void EveryTableClassMapsToItsRelationWithKeyIdAndTheLineListIsNotMapped()
         {
-            using var db = Open();
+            using var db = Context();
             var tableClasses = typeof(MuhFis).Assembly.GetTypes().Where(t => t.GetCustomAttribute<TableAttribute>() != null).ToList();
             Assert.Contains(tableClasses, t => t.Name == "R_PerBRaporlama");
             foreach (var type in tableClasses)
