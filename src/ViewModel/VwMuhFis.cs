@@ -5,8 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Alpha.Muhasebe.Model.ViewModel
 {
     /// <summary>
-    /// Voucher headers from VwMuhFis. Its MakbuzKullanici is nullable, while the matching column in
-    /// VwMuhFisListesi is not.
+    /// Voucher headers from VwMuhFis. MakbuzKullanici is null for a voucher not made from a receipt.
     /// </summary>
     [Table("VwMuhFis")]
     public class VwMuhFis : ModelBase

@@ -5,8 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Alpha.Muhasebe.Model.ViewModel
 {
     /// <summary>
-    /// Change history for voucher lines. Tutar is a float, not a double as elsewhere, so values
-    /// copied across may lose precision.
+    /// Change history for voucher lines.
     /// </summary>
     [Table("VwMuhFisDetayDegisiklikler")]
     public class VwMuhFisDetayDegisiklikler : ModelBase
@@ -20,7 +19,7 @@ namespace Alpha.Muhasebe.Model.ViewModel
         public DateTime? DegisiklikTarihi { get; set; }
         public string DegisiklikYapilmis { get; set; }
         public string IslemTipiAdi { get; set; }
-        public float? Tutar { get; set; }
+        public double? Tutar { get; set; }
         public string BorcAlacak { get; set; }
         public string HesAdi { get; set; }
         public string HesKodu { get; set; }

@@ -22,10 +22,9 @@ namespace Alpha.Muhasebe.Model.ViewModel
         public string FisTuru { get; set; }
         public bool? Tamamlandi { get; set; }
         /// <summary>
-        /// Non-nullable here, unlike in VwMuhFis. A header with no receipt user must still yield a
-        /// value from the view, or loading fails.
+        /// Nullable as in VwMuhFis, since a voucher not made from a receipt has no receipt user.
         /// </summary>
-        public long MakbuzKullanici { get; set; }
+        public long? MakbuzKullanici { get; set; }
         public double? Borc { get; set; }
         public double? Alacak { get; set; }
         public string Tip { get; set; }

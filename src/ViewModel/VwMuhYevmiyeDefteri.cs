@@ -24,10 +24,9 @@ namespace Alpha.Muhasebe.Model.ViewModel
         public string HesKodu { get; set; }
         public string UstHesapKodu { get; set; }
         /// <summary>
-        /// Typed as a date here although the voucher entity stores the journal entry number as a
-        /// string.
+        /// Journal entry number, a string as the voucher entity stores it.
         /// </summary>
-        public DateTime YevmiyeMaddeNo { get; set; }
+        public string YevmiyeMaddeNo { get; set; }
         public string UstHesapAd { get; set; }
         public string Aciklama { get; set; }
         public string IslemTipi { get; set; }
